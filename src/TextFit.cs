@@ -18,7 +18,7 @@ public class TextFit : MonoBehaviour {
 	void Update () {
 		// Changes one point per frame, so fitting takes several frames; a height between -140 and
 		// 8 leaves the size alone.
-		if(rect.sizeDelta.y > 8 ) {
+		if(rect.sizeDelta.y > 8 && text.fontSize > 1) {
 			text.fontSize -- ;
 		}else if (rect.sizeDelta.y < -140) {
 			text.fontSize ++ ;
