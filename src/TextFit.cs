@@ -11,7 +11,7 @@ public class TextFit : MonoBehaviour {
 		rect = GetComponent<RectTransform>();
 
 		text.fontSize = 40;
-		GameEvent.evtUpSkillShow.AddListener(new UnityEngine.Events.UnityAction<bool>(EventUpSkillShow));
+		GameEvent.evtUpSkillShow.AddListener(EventUpSkillShow);
     }
 	
 	// Update is called once per frame
@@ -45,6 +45,6 @@ public class TextFit : MonoBehaviour {
 	{
 		// A new delegate still removes the listener, because delegates compare equal by target and
 		// method.
-		GameEvent.evtUpSkillShow.RemoveListener(new UnityEngine.Events.UnityAction<bool>(EventUpSkillShow));
+		GameEvent.evtUpSkillShow.RemoveListener(EventUpSkillShow);
 	}
 }
